@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 
 public class GameData : MonoBehaviour
@@ -70,7 +69,7 @@ public class GameData : MonoBehaviour
 		{
 			if (instance == null)
 			{
-				instance = (UnityEngine.Object.FindObjectOfType(typeof(GameData)) as GameData);
+				instance = UnityEngine.Object.FindObjectOfType(typeof(GameData)) as GameData;
 			}
 			return instance;
 		}
