@@ -7,12 +7,12 @@ public class GamePlaySet : MonoBehaviour
 		if (CheckDeviceType() == "ipad")
 		{
 			print("Ipad");
-			base.transform.localScale = new Vector3(1f, 0.9735973f, 1f);
+			transform.localScale = new Vector3(1f, 0.9735973f, 1f);
 		}
 		else
 		{
 			print("Other Devices");
-			base.transform.localScale = new Vector3(1f, 1f, 1f);
+			transform.localScale = new Vector3(1f, 1f, 1f);
 		}
 	}
 

@@ -7,12 +7,12 @@ public class Gameresolution : MonoBehaviour
 		if (CheckDeviceType() == "ipad")
 		{
 			print("Ipad");
-			base.transform.localScale = new Vector3(1f, 0.800177f, 1f);
+			transform.localScale = new Vector3(1f, 0.800177f, 1f);
 		}
 		else
 		{
 			print("Other Devices");
-			base.transform.localScale = new Vector3(1f, 1f, 1f);
+			transform.localScale = new Vector3(1f, 1f, 1f);
 		}
 	}
 
